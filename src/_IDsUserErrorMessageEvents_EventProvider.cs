@@ -32,15 +32,15 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
         /// Forwards the native notification only when a managed handler is attached; with none, the
         /// call is ignored instead of throwing.
         /// </summary>
-        public void OnMessage(IDsUserMessageInfo A_1) {
+        public void OnMessage(IDsUserMessageInfo UserMessageInfo) {
             if (this.m_OnMessageDelegate != null) {
-                this.m_OnMessageDelegate(A_1);
+                this.m_OnMessageDelegate(UserMessageInfo);
             }
         }
 
-        public void OnSetErrorInfo(IDsUserMessageInfo A_1) {
+        public void OnSetErrorInfo(IDsUserMessageInfo UserMessageInfo) {
             if (this.m_OnSetErrorInfoDelegate != null) {
-                this.m_OnSetErrorInfoDelegate(A_1);
+                this.m_OnSetErrorInfoDelegate(UserMessageInfo);
             }
         }
 
@@ -78,7 +78,7 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
         /// Each subscription Advises a new sink, so adding the same handler twice gives two sinks
         /// and two callbacks per event.
         /// </summary>
-        public void add_OnMessage(_IDsUserErrorMessageEvents_OnMessageEventHandler A_1) {
+        public void add_OnMessage(_IDsUserErrorMessageEvents_OnMessageEventHandler handler) {
             _IDsUserErrorMessageEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -97,7 +97,7 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
                 // recorded and no cookie is left behind.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnMessageDelegate = A_1;
+                sinkHelper.m_OnMessageDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             } finally {
                 if (lockTaken)
@@ -109,7 +109,7 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
         /// Removes only the first sink whose handler is equal; an unknown handler, or a call after
         /// everything was released, does nothing.
         /// </summary>
-        public void remove_OnMessage(_IDsUserErrorMessageEvents_OnMessageEventHandler A_1) {
+        public void remove_OnMessage(_IDsUserErrorMessageEvents_OnMessageEventHandler handler) {
             int count, index;
             _IDsUserErrorMessageEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
@@ -120,7 +120,7 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
                     count = this.m_aEventSinkHelpers.Count;
                     for (index = 0; index < count; index++) {
                         sinkHelper = (_IDsUserErrorMessageEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_OnMessageDelegate != null && sinkHelper.m_OnMessageDelegate.Equals(A_1)) {
+                        if (sinkHelper.m_OnMessageDelegate != null && sinkHelper.m_OnMessageDelegate.Equals(handler)) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // count is the size before removal, so a value of 1 means the last
@@ -146,7 +146,7 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
         /// <summary>
         /// Same scheme as add_OnMessage, but the sink carries only the error-info delegate.
         /// </summary>
-        public void add_OnSetErrorInfo(_IDsUserErrorMessageEvents_OnSetErrorInfoEventHandler A_1) {
+        public void add_OnSetErrorInfo(_IDsUserErrorMessageEvents_OnSetErrorInfoEventHandler handler) {
             _IDsUserErrorMessageEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -161,7 +161,7 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnSetErrorInfoDelegate = A_1;
+                sinkHelper.m_OnSetErrorInfoDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             } finally {
                 if (lockTaken)
@@ -173,7 +173,7 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
         /// Matches only sinks holding an error-info delegate, so a message handler is never removed
         /// by this call.
         /// </summary>
-        public void remove_OnSetErrorInfo(_IDsUserErrorMessageEvents_OnSetErrorInfoEventHandler A_1) {
+        public void remove_OnSetErrorInfo(_IDsUserErrorMessageEvents_OnSetErrorInfoEventHandler handler) {
             int count, index;
             _IDsUserErrorMessageEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
@@ -184,7 +184,7 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
                     count = this.m_aEventSinkHelpers.Count;
                     for (index = 0; index < count; index++) {
                         sinkHelper = (_IDsUserErrorMessageEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_OnSetErrorInfoDelegate != null && sinkHelper.m_OnSetErrorInfoDelegate.Equals(A_1)) {
+                        if (sinkHelper.m_OnSetErrorInfoDelegate != null && sinkHelper.m_OnSetErrorInfoDelegate.Equals(handler)) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1) {
@@ -206,8 +206,8 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
         /// The argument must implement IConnectionPointContainer; otherwise the cast throws here
         /// rather than at the first subscription.
         /// </summary>
-        public _IDsUserErrorMessageEvents_EventProvider(object A_1) {
-            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)A_1, false);
+        public _IDsUserErrorMessageEvents_EventProvider(object connectionPointContainer) {
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)connectionPointContainer, false);
         }
 
         public void Dispose() {
