@@ -66,11 +66,10 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
         /// </summary>
         private void Init() {
             IConnectionPoint connectionPoint = null;
-            Guid guid;
+            Guid guid = typeof(_IDsUserErrorMessageEvents).GUID;
 
-            guid = new Guid("426030B6-88BB-48DF-9576-B73EE590B543");
             ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -80,7 +79,6 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
         /// </summary>
         public void add_OnMessage(_IDsUserErrorMessageEvents_OnMessageEventHandler handler) {
             _IDsUserErrorMessageEvents_SinkHelper sinkHelper;
-            int cookie;
             bool lockTaken = false;
 
             try {
@@ -92,11 +90,9 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
                 }
 
                 sinkHelper = new _IDsUserErrorMessageEvents_SinkHelper();
-                cookie = 0;
                 // Advise runs before the sink is added to the list; if it throws, nothing is
                 // recorded and no cookie is left behind.
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMessageDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             } finally {
@@ -148,7 +144,6 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
         /// </summary>
         public void add_OnSetErrorInfo(_IDsUserErrorMessageEvents_OnSetErrorInfoEventHandler handler) {
             _IDsUserErrorMessageEvents_SinkHelper sinkHelper;
-            int cookie;
             bool lockTaken = false;
 
             try {
@@ -158,9 +153,7 @@ namespace torneTec.CmnDSVariableEditDialogsLib5 {
                 }
 
                 sinkHelper = new _IDsUserErrorMessageEvents_SinkHelper();
-                cookie = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnSetErrorInfoDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             } finally {
